@@ -156,6 +156,106 @@ namespace TelescopeinterfaceV2
                 this.lblAbout2.Show();
     }
 
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            // The list is filled again with the ports that exist now, such as one plugged in after
+            // the start.
+            portBox.Items.Clear();
+            portNameArray = SerialPort.GetPortNames();
+            portBox.Items.AddRange(portNameArray);
+        }
+
+        private void btnInit_Click(object sender, EventArgs e)
+        {
+            // Opens the port chosen in portBox and starts timer1, which reads it. A failure, such
+            // as no port chosen, is shown in a message box and the form stays up.
+            try
+            {
+                if (serialPort1.IsOpen)
+                {
+                    serialPort1.Close();
+                }
+                serialPort1.PortName = portBox.Text;
+                serialPort1.Open();
+                timer1.Start();
+            }
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message);
+            }
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            // Mono never raises DataReceived on Linux, so the timer polls the port.
+            this.serialPort1_Read();
+        }
+
+        private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
+        {
+            this.BeginInvoke(new MethodInvoker(this.serialPort1_Read));
+        }
+
+        /// <summary>
+        /// Reads what waits on the open port and parses the mount's packets: 0xFA, the mode byte,
+        /// the hand pad screen's text and 0xFB. Bytes outside a packet are dropped, a start byte
+        /// inside a packet begins it again, and bytes past the 200 of Rxarray are dropped.
+        /// </summary>
+        private void serialPort1_Read()
+        {
+            if (!serialPort1.IsOpen || serialPort1.BytesToRead == 0)
+            {
+                return;
+            }
+            byte[] data = new byte[serialPort1.BytesToRead];
+            int count = serialPort1.Read(data, 0, data.Length);
+            for (int k = 0; k < count; k++)
+            {
+                if (data[k] == 0xFA)
+                {
+                    start_find = true;
+                    end_find = false;
+                    i = 0;
+                }
+                else if (start_find && data[k] == 0xFB)
+                {
+                    start_find = false;
+                    end_find = true;
+                    update_menu_once = 1;
+                }
+                else if (start_find && i < 200)
+                {
+                    Rxarray[i] = data[k];
+                    i++;
+                }
+
+                if (update_menu_once == 1)
+                {
+                    update_menu_once = 0;
+                    btnMode = Rxarray[0];
+                    RxString = string.Empty;
+                    for (j = 1; j < i; j++)
+                    {
+                        RxString += (char)Rxarray[j];
+                    }
+                    richTxtRx.Text = RxString;
+
+                    // On the HandPad Screen a new mode detaches the old mode panel, and
+                    // button5_Click attaches the one for btnMode.
+                    if (btnMode != prev_update_menu_value && !about)
+                    {
+                        this.Controls.Remove(this.pnlR3);
+                        this.Controls.Remove(this.panel23);
+                        this.Controls.Remove(this.panel24);
+                        this.Controls.Remove(this.panel44);
+                        this.Controls.Remove(this.panel45);
+                        this.button5_Click(this, EventArgs.Empty);
+                    }
+                    prev_update_menu_value = btnMode;
+                }
+            }
+        }
+
     private void btnLeft_Click_(object sender, EventArgs e)
         {
             // left
