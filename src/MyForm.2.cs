@@ -1404,5 +1404,327 @@ namespace TelescopeinterfaceV2
         {
             textBox20.Text = "";
         }
+
+        private void textBox21_TextChanged(object sender, EventArgs e)
+        {
+            if (textBox21.Text != "S" && textBox21.Text != "SS" && textBox21.Text != "")
+            {
+                try
+                {
+                    num[19] = (int)uint.Parse(textBox21.Text);
+                }
+                catch (Exception x)
+                {
+                    MessageBox.Show(x.Message);
+                }
+
+            }
+        }
+
+        // S
+        private void button59_Click(object sender, EventArgs e)
+        {
+            num[19] += 1;
+            if (num[19] >= 59)
+            {
+                num[19] = 59;
+            }
+            textBox21.Text = Convert.ToString(num[19]);
+        }
+
+        private void button58_Click(object sender, EventArgs e)
+        {
+            num[19] -= 1;
+            if (num[19] <= 0)
+            {
+                num[19] = 0;
+            }
+            textBox21.Text = Convert.ToString(num[19]);
+        }
+
+        private void textBox21_OnGotFocus(object sender, EventArgs e)
+        {
+            textBox21.Text = "";
+        }
+
+        private void button61_Click(object sender, EventArgs e)
+        {
+            if (textBox22.Text == "S")
+            {
+                textBox22.Text = "N";
+            }
+            else if (textBox22.Text == "N")
+            {
+                textBox22.Text = "S";
+            }
+            else
+            {
+                textBox22.Text = "N";
+            }
+        }
+
+        private void button60_Click(object sender, EventArgs e)
+        {
+            if (textBox22.Text == "S")
+            {
+                textBox22.Text = "N";
+            }
+            else if (textBox22.Text == "N")
+            {
+                textBox22.Text = "S";
+            }
+            else
+            {
+                textBox22.Text = "S";
+            }
+        }
+
+        private void textBox22_OnGotFocus(object sender, EventArgs e)
+        {
+            textBox22.Text = "";
+        }
+
+        private void textBox23_TextChanged(object sender, EventArgs e)
+        {
+            if (textBox23.Text != "D" && textBox23.Text != "DD" && textBox23.Text != "")
+            {
+                try
+                {
+                    num[21] = (int)uint.Parse(textBox23.Text);
+                }
+                catch (Exception x)
+                {
+                    MessageBox.Show(x.Message);
+                }
+
+            }
+        }
+
+        // D
+        private void button63_Click(object sender, EventArgs e)
+        {
+            num[21] += 1;
+            if (num[21] >= 89)
+            {
+                num[21] = 89;
+            }
+            textBox23.Text = Convert.ToString(num[21]);
+        }
+
+        private void button62_Click(object sender, EventArgs e)
+        {
+            num[21] -= 1;
+            if (num[21] <= 0)
+            {
+                num[21] = 0;
+            }
+            textBox23.Text = Convert.ToString(num[21]);
+        }
+
+        private void textBox23_OnGotFocus(object sender, EventArgs e)
+        {
+            textBox23.Text = "";
+        }
+
+        private void textBox24_TextChanged(object sender, EventArgs e)
+        {
+            if (textBox24.Text != "M" && textBox24.Text != "MM" && textBox24.Text != "")
+            {
+                try
+                {
+                    num[22] = (int)uint.Parse(textBox24.Text);
+                }
+                catch (Exception x)
+                {
+                    MessageBox.Show(x.Message);
+                }
+
+            }
+        }
+
+        // M
+        private void button65_Click(object sender, EventArgs e)
+        {
+            num[22] += 1;
+            if (num[22] >= 59)
+            {
+                num[22] = 59;
+            }
+            textBox24.Text = Convert.ToString(num[22]);
+        }
+
+        private void button64_Click(object sender, EventArgs e)
+        {
+            num[22] -= 1;
+            if (num[22] <= 0)
+            {
+                num[22] = 0;
+            }
+            textBox24.Text = Convert.ToString(num[22]);
+        }
+
+        private void textBox24_OnGotFocus(object sender, EventArgs e)
+        {
+            textBox24.Text = "";
+        }
+
+        private void textBox25_TextChanged(object sender, EventArgs e)
+        {
+            if (textBox25.Text != "S" && textBox25.Text != "SS" && textBox25.Text != "")
+            {
+                try
+                {
+                    num[23] = (int)uint.Parse(textBox25.Text);
+                }
+                catch (Exception x)
+                {
+                    MessageBox.Show(x.Message);
+                }
+
+            }
+        }
+
+        // S
+        private void button67_Click(object sender, EventArgs e)
+        {
+            num[23] += 1;
+            if (num[23] >= 59)
+            {
+                num[23] = 59;
+            }
+            textBox25.Text = Convert.ToString(num[23]);
+        }
+
+        private void button66_Click(object sender, EventArgs e)
+        {
+            num[23] -= 1;
+            if (num[23] <= 0)
+            {
+                num[23] = 0;
+            }
+            textBox25.Text = Convert.ToString(num[23]);
+        }
+
+        private void textBox25_OnGotFocus(object sender, EventArgs e)
+        {
+            textBox25.Text = "";
+        }
+
+        private void textBox26_TextChanged(object sender, EventArgs e)
+        {
+            if (textBox26.Text != "")
+            {
+                try
+                {
+                    num[24] = (int)uint.Parse(textBox26.Text);
+                }
+                catch (Exception x)
+                {
+                    MessageBox.Show(x.Message);
+                }
+
+            }
+        }
+
+        // floor 0, no ceiling
+        private void button69_Click(object sender, EventArgs e)
+        {
+            num[24] += 1;
+            textBox26.Text = Convert.ToString(num[24]);
+        }
+
+        private void button68_Click(object sender, EventArgs e)
+        {
+            num[24] -= 1;
+            if (num[24] <= 0)
+            {
+                num[24] = 0;
+            }
+            textBox26.Text = Convert.ToString(num[24]);
+        }
+
+        private void textBox26_OnGotFocus(object sender, EventArgs e)
+        {
+            textBox26.Text = "";
+        }
+
+        private void textBox29_TextChanged(object sender, EventArgs e)
+        {
+            if (textBox29.Text != "")
+            {
+                try
+                {
+                    num[25] = (int)uint.Parse(textBox29.Text);
+                }
+                catch (Exception x)
+                {
+                    MessageBox.Show(x.Message);
+                }
+
+            }
+        }
+
+        private void button71_Click(object sender, EventArgs e)
+        {
+            num[25] += 1;
+            textBox29.Text = Convert.ToString(num[25]);
+        }
+
+        private void button70_Click(object sender, EventArgs e)
+        {
+            num[25] -= 1;
+            if (num[25] <= 0)
+            {
+                num[25] = 0;
+            }
+            textBox29.Text = Convert.ToString(num[25]);
+        }
+
+        private void textBox29_OnGotFocus(object sender, EventArgs e)
+        {
+            textBox29.Text = "";
+        }
+
+        private void textBox27_TextChanged(object sender, EventArgs e)
+        {
+            if (textBox27.Text != "")
+            {
+                try
+                {
+                    num[26] = (int)uint.Parse(textBox27.Text);
+                }
+                catch (Exception x)
+                {
+                    MessageBox.Show(x.Message);
+                }
+
+            }
+        }
+
+        private void button73_Click(object sender, EventArgs e)
+        {
+            num[26] += 1;
+            textBox27.Text = Convert.ToString(num[26]);
+        }
+
+        private void button72_Click(object sender, EventArgs e)
+        {
+            num[26] -= 1;
+            if (num[26] <= 0)
+            {
+                num[26] = 0;
+            }
+            textBox27.Text = Convert.ToString(num[26]);
+        }
+
+        private void textBox27_OnGotFocus(object sender, EventArgs e)
+        {
+            textBox27.Text = "";
+        }
+
+        private void lblExitApp_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }

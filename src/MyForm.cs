@@ -437,6 +437,7 @@ namespace TelescopeinterfaceV2
             this.lblExitApp.Location = new System.Drawing.Point(10, 290);
             this.lblExitApp.Size = new System.Drawing.Size(130, 30);
             this.lblExitApp.Text = "Exit";
+            this.lblExitApp.Click += new System.EventHandler(this.lblExitApp_Click);
             // 
             // panel3
             // 
@@ -1192,18 +1193,22 @@ namespace TelescopeinterfaceV2
             // 
             this.textBox21.Size = new System.Drawing.Size(44, 20);
             this.textBox21.Text = "SS";
+            this.textBox21.TextChanged += new System.EventHandler(this.textBox21_TextChanged);
+            this.textBox21.GotFocus += new System.EventHandler(this.textBox21_OnGotFocus);
             // 
             // button59
             // 
             this.button59.Location = new System.Drawing.Point(46, 0);
             this.button59.Size = new System.Drawing.Size(22, 22);
             this.button59.Text = "+";
+            this.button59.Click += new System.EventHandler(this.button59_Click);
             // 
             // button58
             // 
             this.button58.Location = new System.Drawing.Point(68, 0);
             this.button58.Size = new System.Drawing.Size(22, 22);
             this.button58.Text = "-";
+            this.button58.Click += new System.EventHandler(this.button58_Click);
             // 
             // label20
             // 
@@ -1224,18 +1229,21 @@ namespace TelescopeinterfaceV2
             // 
             this.textBox22.Size = new System.Drawing.Size(44, 20);
             this.textBox22.Text = "N";
+            this.textBox22.GotFocus += new System.EventHandler(this.textBox22_OnGotFocus);
             // 
             // button61
             // 
             this.button61.Location = new System.Drawing.Point(46, 0);
             this.button61.Size = new System.Drawing.Size(22, 22);
             this.button61.Text = "+";
+            this.button61.Click += new System.EventHandler(this.button61_Click);
             // 
             // button60
             // 
             this.button60.Location = new System.Drawing.Point(68, 0);
             this.button60.Size = new System.Drawing.Size(22, 22);
             this.button60.Text = "-";
+            this.button60.Click += new System.EventHandler(this.button60_Click);
             // 
             // panel40
             // 
@@ -1249,18 +1257,22 @@ namespace TelescopeinterfaceV2
             // 
             this.textBox23.Size = new System.Drawing.Size(44, 20);
             this.textBox23.Text = "DD";
+            this.textBox23.TextChanged += new System.EventHandler(this.textBox23_TextChanged);
+            this.textBox23.GotFocus += new System.EventHandler(this.textBox23_OnGotFocus);
             // 
             // button63
             // 
             this.button63.Location = new System.Drawing.Point(46, 0);
             this.button63.Size = new System.Drawing.Size(22, 22);
             this.button63.Text = "+";
+            this.button63.Click += new System.EventHandler(this.button63_Click);
             // 
             // button62
             // 
             this.button62.Location = new System.Drawing.Point(68, 0);
             this.button62.Size = new System.Drawing.Size(22, 22);
             this.button62.Text = "-";
+            this.button62.Click += new System.EventHandler(this.button62_Click);
             // 
             // panel41
             // 
@@ -1274,18 +1286,22 @@ namespace TelescopeinterfaceV2
             // 
             this.textBox24.Size = new System.Drawing.Size(44, 20);
             this.textBox24.Text = "MM";
+            this.textBox24.TextChanged += new System.EventHandler(this.textBox24_TextChanged);
+            this.textBox24.GotFocus += new System.EventHandler(this.textBox24_OnGotFocus);
             // 
             // button65
             // 
             this.button65.Location = new System.Drawing.Point(46, 0);
             this.button65.Size = new System.Drawing.Size(22, 22);
             this.button65.Text = "+";
+            this.button65.Click += new System.EventHandler(this.button65_Click);
             // 
             // button64
             // 
             this.button64.Location = new System.Drawing.Point(68, 0);
             this.button64.Size = new System.Drawing.Size(22, 22);
             this.button64.Text = "-";
+            this.button64.Click += new System.EventHandler(this.button64_Click);
             // 
             // panel42
             // 
@@ -1299,18 +1315,22 @@ namespace TelescopeinterfaceV2
             // 
             this.textBox25.Size = new System.Drawing.Size(44, 20);
             this.textBox25.Text = "SS";
+            this.textBox25.TextChanged += new System.EventHandler(this.textBox25_TextChanged);
+            this.textBox25.GotFocus += new System.EventHandler(this.textBox25_OnGotFocus);
             // 
             // button67
             // 
             this.button67.Location = new System.Drawing.Point(46, 0);
             this.button67.Size = new System.Drawing.Size(22, 22);
             this.button67.Text = "+";
+            this.button67.Click += new System.EventHandler(this.button67_Click);
             // 
             // button66
             // 
             this.button66.Location = new System.Drawing.Point(68, 0);
             this.button66.Size = new System.Drawing.Size(22, 22);
             this.button66.Text = "-";
+            this.button66.Click += new System.EventHandler(this.button66_Click);
             // 
             // label21
             // 
@@ -1330,18 +1350,22 @@ namespace TelescopeinterfaceV2
             // 
             this.textBox26.Size = new System.Drawing.Size(44, 20);
             this.textBox26.Text = "0";
+            this.textBox26.TextChanged += new System.EventHandler(this.textBox26_TextChanged);
+            this.textBox26.GotFocus += new System.EventHandler(this.textBox26_OnGotFocus);
             // 
             // button69
             // 
             this.button69.Location = new System.Drawing.Point(46, 0);
             this.button69.Size = new System.Drawing.Size(22, 22);
             this.button69.Text = "+";
+            this.button69.Click += new System.EventHandler(this.button69_Click);
             // 
             // button68
             // 
             this.button68.Location = new System.Drawing.Point(68, 0);
             this.button68.Size = new System.Drawing.Size(22, 22);
             this.button68.Text = "-";
+            this.button68.Click += new System.EventHandler(this.button68_Click);
             // 
             // panel44
             // 
@@ -1565,6 +1589,8 @@ namespace TelescopeinterfaceV2
             // 
             this.textBox29.Size = new System.Drawing.Size(44, 20);
             this.textBox29.Text = "0";
+            this.textBox29.TextChanged += new System.EventHandler(this.textBox29_TextChanged);
+            this.textBox29.GotFocus += new System.EventHandler(this.textBox29_OnGotFocus);
             this.textBox29.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox29_KeyPress);
             // 
             // button71
@@ -1572,12 +1598,14 @@ namespace TelescopeinterfaceV2
             this.button71.Location = new System.Drawing.Point(46, 0);
             this.button71.Size = new System.Drawing.Size(22, 22);
             this.button71.Text = "+";
+            this.button71.Click += new System.EventHandler(this.button71_Click);
             // 
             // button70
             // 
             this.button70.Location = new System.Drawing.Point(68, 0);
             this.button70.Size = new System.Drawing.Size(22, 22);
             this.button70.Text = "-";
+            this.button70.Click += new System.EventHandler(this.button70_Click);
             // 
             // label23
             // 
@@ -1597,6 +1625,8 @@ namespace TelescopeinterfaceV2
             // 
             this.textBox27.Size = new System.Drawing.Size(44, 20);
             this.textBox27.Text = "0";
+            this.textBox27.TextChanged += new System.EventHandler(this.textBox27_TextChanged);
+            this.textBox27.GotFocus += new System.EventHandler(this.textBox27_OnGotFocus);
             this.textBox27.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox27_KeyPress);
             // 
             // button73
@@ -1604,12 +1634,14 @@ namespace TelescopeinterfaceV2
             this.button73.Location = new System.Drawing.Point(46, 0);
             this.button73.Size = new System.Drawing.Size(22, 22);
             this.button73.Text = "+";
+            this.button73.Click += new System.EventHandler(this.button73_Click);
             // 
             // button72
             // 
             this.button72.Location = new System.Drawing.Point(68, 0);
             this.button72.Size = new System.Drawing.Size(22, 22);
             this.button72.Text = "-";
+            this.button72.Click += new System.EventHandler(this.button72_Click);
             // 
             // MyForm
             // 

@@ -225,4 +225,36 @@ public class MyFormTests : IDisposable
         Assert.Equal("1", Step("textBox16", "button48", 1));
         Assert.Equal("180", Step("textBox19", "button55", 200));
     }
+
+    [Fact]
+    public void SiteAndMode4BoxesStepWithinTheirBoundsAndLatitudeFlips()
+    {
+        ShowMode(7);
+        Assert.Equal("59", Step("textBox21", "button59", 70));
+        Assert.Equal("0", Step("textBox21", "button58", 70));
+        Assert.Equal("89", Step("textBox23", "button63", 100));
+        Assert.Equal("0", Step("textBox23", "button62", 100));
+        Assert.Equal("59", Step("textBox24", "button65", 70));
+        Assert.Equal("59", Step("textBox25", "button67", 70));
+        Assert.Equal("100", Step("textBox26", "button69", 100));
+        Assert.Equal("0", Step("textBox26", "button68", 101));
+        Assert.Equal("S", Step("textBox22", "button61", 1));
+        Assert.Equal("N", Step("textBox22", "button60", 1));
+        Get<TextBox>("textBox22").Text = "";
+        Assert.Equal("S", Step("textBox22", "button60", 1));
+
+        ShowMode(4);
+        Get<TextBox>("textBox29").Text = "7";
+        Assert.Equal("8", Step("textBox29", "button71", 1));
+        Assert.Equal("0", Step("textBox29", "button70", 9));
+        Assert.Equal("2", Step("textBox27", "button73", 2));
+        Assert.Equal("0", Step("textBox27", "button72", 3));
+    }
+
+    [Fact]
+    public void ExitClosesTheWindow()
+    {
+        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>("lblExitApp"), new object[] { EventArgs.Empty });
+        Assert.True(form.IsDisposed);
+    }
 }
