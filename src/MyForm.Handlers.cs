@@ -256,17 +256,17 @@ namespace TelescopeinterfaceV2
             }
         }
 
-    private void btnLeft_Click_(object sender, EventArgs e)
+    private void btnLeft_Click(object sender, EventArgs e)
         {
             // left
-            this.btnLeft_Click();
+            this.SendLeft();
         }
 
         /// <summary>
         /// The click handler only forwards here, so each direction's mode check and write live in
         /// one place.
         /// </summary>
-        private void btnLeft_Click()
+        private void SendLeft()
         {
             // Only modes 1, 2 and 10 send a command. In every other mode the button press does
             // nothing.
@@ -316,13 +316,13 @@ namespace TelescopeinterfaceV2
 
         }
 
-        private void btnDown_Click_(object sender, EventArgs e)
+        private void btnDown_Click(object sender, EventArgs e)
         {
             //down
-            this.btnDown_Click();
+            this.SendDown();
         }
 
-        private void btnDown_Click()
+        private void SendDown()
         {
             switch (this.btnMode)
             {
@@ -360,13 +360,13 @@ namespace TelescopeinterfaceV2
 
         }
 
-        private void btnRight_Click_(object sender, EventArgs e)
+        private void btnRight_Click(object sender, EventArgs e)
         {
             // right
-            this.btnRight_Click();
+            this.SendRight();
         }
 
-        private void btnRight_Click()
+        private void SendRight()
         {
             switch ( this.btnMode)
             {
@@ -418,14 +418,14 @@ namespace TelescopeinterfaceV2
 
         }
 
-        private void btnUp_Click_(object sender, EventArgs e)
+        private void btnUp_Click(object sender, EventArgs e)
         {
             // up
-            this.btnUp_Click();
+            this.SendUp();
 
         }
 
-        private void btnUp_Click()
+        private void SendUp()
         {
             switch (this.btnMode)
             {

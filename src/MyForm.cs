@@ -603,28 +603,28 @@ namespace TelescopeinterfaceV2
             this.btnUp.Location = new System.Drawing.Point(130, 10);
             this.btnUp.Size = new System.Drawing.Size(60, 40);
             this.btnUp.Text = "Up";
-            this.btnUp.Click += new System.EventHandler(this.btnUp_Click_);
+            this.btnUp.Click += new System.EventHandler(this.btnUp_Click);
             // 
             // btnLeft
             // 
             this.btnLeft.Location = new System.Drawing.Point(60, 60);
             this.btnLeft.Size = new System.Drawing.Size(60, 40);
             this.btnLeft.Text = "Left";
-            this.btnLeft.Click += new System.EventHandler(this.btnLeft_Click_);
+            this.btnLeft.Click += new System.EventHandler(this.btnLeft_Click);
             // 
             // btnRight
             // 
             this.btnRight.Location = new System.Drawing.Point(200, 60);
             this.btnRight.Size = new System.Drawing.Size(60, 40);
             this.btnRight.Text = "Right";
-            this.btnRight.Click += new System.EventHandler(this.btnRight_Click_);
+            this.btnRight.Click += new System.EventHandler(this.btnRight_Click);
             // 
             // btnDown
             // 
             this.btnDown.Location = new System.Drawing.Point(130, 110);
             this.btnDown.Size = new System.Drawing.Size(60, 40);
             this.btnDown.Text = "Down";
-            this.btnDown.Click += new System.EventHandler(this.btnDown_Click_);
+            this.btnDown.Click += new System.EventHandler(this.btnDown_Click);
             // 
             // btnSelect1
             // 
