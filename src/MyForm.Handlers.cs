@@ -292,16 +292,16 @@ namespace TelescopeinterfaceV2
                     // Each command is four bytes. The first, second and last bytes are the same
                     // for all four directions; only the third differs: 0x31 left, 0x33 right, 0x71
                     // up, 0x7A down.
-                    Byte[] z = new Byte[4];
-                    z[0] = 0XFA;
-                    z[1] = 0x41;
-                    z[2] = 0x31;
-                    z[3] = 0xFB;
-                    serialPort1.Write(z, 0, 4);
+                    Byte[] command = new Byte[4];
+                    command[0] = 0XFA;
+                    command[1] = 0x41;
+                    command[2] = 0x31;
+                    command[3] = 0xFB;
+                    serialPort1.Write(command, 0, command.Length);
                 }
-                catch (Exception z)
+                catch (Exception x)
                 {
-                    MessageBox.Show(z.Message);
+                    MessageBox.Show(x.Message);
                 }
             }
         }
@@ -341,16 +341,16 @@ namespace TelescopeinterfaceV2
             {
                 try
                 {
-                    Byte[] z = new Byte[4];
-                    z[0] = 0XFA;
-                    z[1] = 0x41;
-                    z[2] = 0x7A;
-                    z[3] = 0XFB;
-                    serialPort1.Write(z, 0, 4);
+                    Byte[] command = new Byte[4];
+                    command[0] = 0XFA;
+                    command[1] = 0x41;
+                    command[2] = 0x7A;
+                    command[3] = 0XFB;
+                    serialPort1.Write(command, 0, command.Length);
                 }
-                catch (Exception z)
+                catch (Exception x)
                 {
-                    MessageBox.Show(z.Message);
+                    MessageBox.Show(x.Message);
                 }
             }
         }
@@ -385,16 +385,16 @@ namespace TelescopeinterfaceV2
             {
                 try
                 {
-                    Byte[] z = new Byte[4];
-                    z[0] = 0XFA;
-                    z[1] = 0x41;
-                    z[2] = 0x33;
-                    z[3] = 0XFB;
-                    serialPort1.Write(z, 0, 4);
+                    Byte[] command = new Byte[4];
+                    command[0] = 0XFA;
+                    command[1] = 0x41;
+                    command[2] = 0x33;
+                    command[3] = 0XFB;
+                    serialPort1.Write(command, 0, command.Length);
                 }
-                catch (Exception z)
+                catch (Exception x)
                 {
-                    MessageBox.Show(z.Message);
+                    MessageBox.Show(x.Message);
                 }
             }
         }
@@ -444,16 +444,16 @@ namespace TelescopeinterfaceV2
             {
                 try
                 {
-                    Byte[] z = new Byte[4];
-                    z[0] = 0XFA;
-                    z[1] = 0x41;
-                    z[2] = 0x71;
-                    z[3] = 0XFB;
-                    serialPort1.Write(z, 0, 4);
+                    Byte[] command = new Byte[4];
+                    command[0] = 0XFA;
+                    command[1] = 0x41;
+                    command[2] = 0x71;
+                    command[3] = 0XFB;
+                    serialPort1.Write(command, 0, command.Length);
                 }
-                catch (Exception z)
+                catch (Exception x)
                 {
-                    MessageBox.Show(z.Message);
+                    MessageBox.Show(x.Message);
                 }
             }
         }
