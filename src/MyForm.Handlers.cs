@@ -513,8 +513,7 @@ namespace TelescopeinterfaceV2
             }
             if (num[0] >= 0)
             {
-                int data = num[0];
-                textBox28.Text = Convert.ToString(data);
+                textBox28.Text = Convert.ToString(num[0]);
             }
 
         }
@@ -625,8 +624,7 @@ namespace TelescopeinterfaceV2
             }
             if (num[1]>=0)
             {
-                int data = num[1];
-                textBox1.Text = Convert.ToString(data);
+                textBox1.Text = Convert.ToString(num[1]);
             }
             
         }
@@ -666,8 +664,7 @@ namespace TelescopeinterfaceV2
             }
             if (num[2] >= 0)
             {
-                int data = num[2];
-                textBox2.Text = Convert.ToString(data);
+                textBox2.Text = Convert.ToString(num[2]);
             }
         }
 
@@ -755,8 +752,7 @@ namespace TelescopeinterfaceV2
             }
             if (num[4] >= 0)
             {
-                int data = num[4];
-                textBox4.Text = Convert.ToString(data);
+                textBox4.Text = Convert.ToString(num[4]);
             }
         }
 
@@ -1056,8 +1052,7 @@ namespace TelescopeinterfaceV2
             }
             if (num[11] >= 0)
             {
-                int data = num[11];
-                textBox13.Text = Convert.ToString(data);
+                textBox13.Text = Convert.ToString(num[11]);
             }
         }
 
@@ -1102,8 +1097,7 @@ namespace TelescopeinterfaceV2
             }
             if (num[12] >= 0)
             {
-                int data = num[12];
-                textBox14.Text = Convert.ToString(data);
+                textBox14.Text = Convert.ToString(num[12]);
             }
         }
 
@@ -1241,8 +1235,7 @@ namespace TelescopeinterfaceV2
             // Setting textBox17.Text above fires textBox17_TextChanged, which parses "0" or "30"
             // into num[15] before this line reads it. The text written back is therefore the
             // toggled value: "0" becomes "30" and num[15] becomes 30.
-            int data = num[15];
-            textBox17.Text = Convert.ToString(data);
+            textBox17.Text = Convert.ToString(num[15]);
         }
 
         private void button50_Click(object sender, EventArgs e)
@@ -1263,8 +1256,7 @@ namespace TelescopeinterfaceV2
                 // Unlike button51_Click, any text other than "0" or "30" becomes "30" here.
                 textBox17.Text = "30";
             }
-            int data = num[15];
-            textBox17.Text = Convert.ToString(data);
+            textBox17.Text = Convert.ToString(num[15]);
         }
 
         private void textBox17_OnGotFocus(object sender, EventArgs e)
