@@ -223,7 +223,7 @@ namespace TelescopeinterfaceV2
                     end_find = true;
                     update_menu_once = 1;
                 }
-                else if (start_find && i < 200)
+                else if (start_find && i < Rxarray.Length)
                 {
                     Rxarray[i] = data[k];
                     i++;

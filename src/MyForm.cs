@@ -1679,7 +1679,7 @@ namespace TelescopeinterfaceV2
         public MyForm()                             // Here starts the Form program
         {
             counter = 0;
-            // num holds 30 counters. Any loop over it must use the same bound of 30.
+            // num holds 30 counters.
             num = new int[30];
             cnt = 0;
             // These values put the packet parser in its idle state, so the first received byte is
@@ -1709,7 +1709,6 @@ namespace TelescopeinterfaceV2
             //
             InitializeComponent();
 
-            int n;
             // GetPortNames returns a string[]. It is held as object[] so it can go straight into
             // ComboBox.Items.AddRange. The list is filled once here, with whatever ports exist at
             // construction.
@@ -1757,9 +1756,7 @@ namespace TelescopeinterfaceV2
             lblAbout2.Hide();
             linkLabel1.Hide();
 
-            // The upper bound 30 must match the length allocated for num in the constructor's
-            // first lines, or the loop throws IndexOutOfRangeException.
-            for (n = 0; n < 30; n++)
+            for (int n = 0; n < num.Length; n++)
             {
                 num[n] = 0;
             }
