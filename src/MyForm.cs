@@ -53,7 +53,7 @@ namespace TelescopeinterfaceV2
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Panel panel10;
         private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label lblDidplayedCoordinates;
+        private System.Windows.Forms.Label lblDisplayedCoordinates;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Panel panel11;
         private System.Windows.Forms.Panel panel8;
@@ -242,7 +242,7 @@ namespace TelescopeinterfaceV2
             this.label1 = new System.Windows.Forms.Label();
             this.panel10 = new System.Windows.Forms.Panel();
             this.label11 = new System.Windows.Forms.Label();
-            this.lblDidplayedCoordinates = new System.Windows.Forms.Label();
+            this.lblDisplayedCoordinates = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.panel11 = new System.Windows.Forms.Panel();
             this.panel8 = new System.Windows.Forms.Panel();
@@ -548,7 +548,7 @@ namespace TelescopeinterfaceV2
             // 
             this.panel10.Controls.Add(this.label10);
             this.panel10.Controls.Add(this.label11);
-            this.panel10.Controls.Add(this.lblDidplayedCoordinates);
+            this.panel10.Controls.Add(this.lblDisplayedCoordinates);
             this.panel10.Location = new System.Drawing.Point(5, 5);
             this.panel10.Size = new System.Drawing.Size(185, 40);
             // 
@@ -563,11 +563,11 @@ namespace TelescopeinterfaceV2
             this.label11.Size = new System.Drawing.Size(90, 20);
             this.label11.Text = "-";
             // 
-            // lblDidplayedCoordinates
+            // lblDisplayedCoordinates
             // 
-            this.lblDidplayedCoordinates.Location = new System.Drawing.Point(90, 20);
-            this.lblDidplayedCoordinates.Size = new System.Drawing.Size(95, 20);
-            this.lblDidplayedCoordinates.Text = "-";
+            this.lblDisplayedCoordinates.Location = new System.Drawing.Point(90, 20);
+            this.lblDisplayedCoordinates.Size = new System.Drawing.Size(95, 20);
+            this.lblDisplayedCoordinates.Text = "-";
             // 
             // pnlTxtBox
             // 
